@@ -141,7 +141,7 @@ namespace Zentelix.EsCloud.Install
         void worker_DoWork(object sender, DoWorkEventArgs e)
         {
             // Runs on a thread-pool thread. The model setters and both message boxes run on that
-            // thread.
+            // thread; the model raises its events on the UI thread.
             InstallModel.Processing = true;
             foreach (var item in InstallModel.InstallItems)
             {
@@ -361,7 +361,7 @@ namespace Zentelix.EsCloud.Install
                 // The relative path resolves against the current directory, which is also used as
                 // SourcePath. Any read or parse failure yields null, which leaves no products and
                 // no roles.
-                return SerializationUtils.XmlDeserializeFromFile<InstallParamsSection>("Bin\\installParams.cfg");
+                return SerializationUtils.XmlDeserializeFromFile<InstallParamsSection>(System.IO.Path.Combine("Bin", "installParams.cfg"));
             }
             catch (Exception)
             {
