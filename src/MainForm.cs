@@ -85,14 +85,11 @@ namespace Zentelix.EsCloud.Install
 						btnShowLog.Enabled = true;
 					}
 				}
-				// This only disables Next. Turning HasError false leaves Next disabled until
-				// Processing next becomes false.
-				if (e.PropertyName == "HasError")
+				// Next is off on the Warning step while the check lists a problem, and on again on
+				// any other step or after a check that finds none.
+				if (e.PropertyName == "HasError" || e.PropertyName == "CurrentStep")
 				{
-					if (_installController.InstallModel.HasError)
-					{
-						btnNextStep.Enabled = false;
-					}
+					btnNextStep.Enabled = !(_installController.InstallModel.HasError && _installController.InstallModel.CurrentStep == InstallStep.Warning);
 				}
 			}
 			catch
