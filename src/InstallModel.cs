@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Zentelix.EsClient.Appilication;
 
@@ -179,8 +180,8 @@ namespace Zentelix.EsCloud.Install
                 {
                     return;
                 }
-                // Set from the install worker's pool thread, so PropertyChanged handlers run on
-                // that thread, not the UI thread.
+                // Set from the install worker's pool thread, so this item's PropertyChanged handlers
+                // run on that thread. InstallModel re-raises the change on the UI thread.
                 _installed = value;
                 OnPropertyChanged("Installed");
             }
@@ -341,6 +342,12 @@ namespace Zentelix.EsCloud.Install
 		private bool _processing;
 		private string _targetPath; //安装路径
 		private bool _targetPathDetected; 
+		/// <summary>
+		/// The UI thread's context, caught when MainForm builds the model. The install worker's
+		/// changes and progress are raised through it, so handlers that touch controls run on the
+		/// UI thread.
+		/// </summary>
+		private readonly SynchronizationContext _uiContext = SynchronizationContext.Current ?? new SynchronizationContext();
 
 		/// <summary>
 		/// 检测中是否存在错误项
@@ -453,7 +460,7 @@ namespace Zentelix.EsCloud.Install
 			var handler = ReportInstallProgress;
 			// Every report is logged, even when no one listens.
 			FileLog.Log(string.Format("{0}:{1}", e.Percent, e.Message));
-			if (handler != null) handler(this, e);
+			if (handler != null) _uiContext.Send(state => handler(this, e), null);
 		}
 
 		public void AddInstallItem(InstallItem installItem, EsCloudInstallerBase installer)
@@ -505,7 +512,7 @@ namespace Zentelix.EsCloud.Install
 		private void OnPropertyChanged(string propertyName)
 		{
 			PropertyChangedEventHandler handler = PropertyChanged;
-			if (handler != null) handler(this, new PropertyChangedEventArgs(propertyName));
+			if (handler != null) _uiContext.Send(state => handler(this, new PropertyChangedEventArgs(propertyName)), null);
 		}
 
 
