@@ -282,6 +282,7 @@ namespace Zentelix.EsCloud.Install
 	/// <summary>
     ///     测试连接云服务代理返回结果
     /// </summary>
+    [Serializable]
     public class TestConnectionResult
     {
         /// <summary>
