@@ -254,7 +254,7 @@ namespace Zentelix.EsCloud.Install
             InstallController.InstallModel.InstallSettingCenter.AgreeToUxImproving = esResult.AgreeToUxImproving;
             InstallController.InstallModel.InstallSettingCenter.AgreeToE10Examination = esResult.AgreeToE10Examination;
             // InstallSettingCenter raises no change events, so the bound labels are told to read it again.
-            installSettingCenterBindingSource.ResetCurrentItem();
+            installSettingCenterBindingSource.ResetBindings(false);
         }
         /// <summary>
         /// 设置连接状态图片
