@@ -43,8 +43,9 @@ namespace SettingCenter
                 {
                     context = listener.GetContext();
                 }
-                catch (Exception) when (!listener.IsListening)
+                catch (Exception)
                 {
+                    // The listener was closed.
                     return;
                 }
                 var function = context.Request.Url.Segments[context.Request.Url.Segments.Length - 1];
