@@ -19,23 +19,26 @@ namespace Zentelix.EsCloud.Install.Tests
         [Fact]
         public void The_chosen_language_gives_english_or_traditional_chinese_texts()
         {
-            var uiCulture = Thread.CurrentThread.CurrentUICulture;
-            var culture = Thread.CurrentThread.CurrentCulture;
-            try
+            UiThread.Run(() =>
             {
-                Choose(2);
-                Assert.Equal("Next", new Wizard().Button("btnNextStep").Text);
-                Assert.Equal("Setup has finished.", Resources.FinishedTxt);
+                var uiCulture = Thread.CurrentThread.CurrentUICulture;
+                var culture = Thread.CurrentThread.CurrentCulture;
+                try
+                {
+                    Choose(2);
+                    Assert.Equal("Next", new Wizard().Button("btnNextStep").Text);
+                    Assert.Equal("Setup has finished.", Resources.FinishedTxt);
 
-                Choose(1);
-                Assert.Equal("查看日誌", new Wizard().Button("btnShowLog").Text);
-                Assert.Equal("雲服務用戶端", Resources.EsClient);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentUICulture = uiCulture;
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+                    Choose(1);
+                    Assert.Equal("查看日誌", new Wizard().Button("btnShowLog").Text);
+                    Assert.Equal("雲服務用戶端", Resources.EsClient);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentUICulture = uiCulture;
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
+            });
         }
     }
 }

@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
 
 // The wizard's pages share the model, the registry and the current directory: one test at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Zentelix.EsCloud.Install.Tests
 {
@@ -81,6 +84,53 @@ namespace Zentelix.EsCloud.Install.Tests
                 File.WriteAllText(Path.Combine(folder, file), file);
             }
             return folder;
+        }
+    }
+
+    /// <summary>
+    /// Runs every test on one thread of its own, as the program runs on its one UI thread: the wizard's
+    /// controls, and the WinForms context that the install worker reports through, belong to it.
+    /// </summary>
+    internal static class UiThread
+    {
+        private static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
+
+        static UiThread()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (var work in Work.GetConsumingEnumerable())
+                {
+                    work();
+                }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action test)
+        {
+            ExceptionDispatchInfo error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                Work.Add(() =>
+                {
+                    try
+                    {
+                        test();
+                    }
+                    catch (Exception e)
+                    {
+                        error = ExceptionDispatchInfo.Capture(e);
+                    }
+                    done.Set();
+                });
+                done.Wait();
+            }
+            if (error != null)
+            {
+                error.Throw();
+            }
         }
     }
 
