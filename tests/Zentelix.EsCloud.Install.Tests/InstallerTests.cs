@@ -13,19 +13,44 @@ namespace Zentelix.EsCloud.Install.Tests
     public class InstallerTests
     {
         /// <summary>
-        /// The install ends with a message box on the worker's thread: waits for it and answers it.
+        /// The worker asks and tells with message boxes on its own thread: waits for the one with this
+        /// caption and answers it.
         /// </summary>
-        private static void AnswerFinishedMessage()
+        private static void Answer(string caption, DialogResult answer)
         {
             var watch = Stopwatch.StartNew();
             Form box;
-            while ((box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == Resources.Info)) == null && watch.Elapsed < TimeSpan.FromSeconds(30))
+            while ((box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == caption)) == null && watch.Elapsed < TimeSpan.FromSeconds(30))
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
             Assert.NotNull(box);
-            box.Invoke(new Action(box.Close));
+            box.Invoke(new Action(() => box.DialogResult = answer));
+        }
+
+        /// <summary>
+        /// Starts the wizard on a package with both components, ticks them, and walks on to the
+        /// Install step, which starts the install into the target.
+        /// </summary>
+        private static Wizard Install(string target, Action<InstallModel> choose)
+        {
+            var wizard = new Wizard();
+            Environment.CurrentDirectory = Wizard.TempFolder(@"EsClient/EsClient.exe", @"EsClient/Config/settings.txt", @"Squid/etc/squid.conf");
+            wizard.Model.TargetPath = target;
+            wizard.Model.IsConnectSuccess = true;
+            choose(wizard.Model);
+            wizard.Next();
+            wizard.Next();
+            var items = Wizard.Find<CheckedListBox>(wizard.Page, "chkListInstallItems");
+            items.SetItemChecked(0, true);
+            items.SetItemChecked(1, true);
+            wizard.Next();
+            wizard.Next();
+            wizard.Next();
+            wizard.Next();
+            Assert.Equal("InstallProcessPanel", wizard.Page.Name);
+            return wizard;
         }
 
         [Fact]
@@ -34,31 +59,19 @@ namespace Zentelix.EsCloud.Install.Tests
             UiThread.Run(() =>
             {
                 var target = Wizard.TempFolder();
-                var wizard = new Wizard();
-                Environment.CurrentDirectory = Wizard.TempFolder(@"EsClient/EsClient.exe", @"EsClient/Config/settings.txt", @"Squid/etc/squid.conf");
-                wizard.Model.TargetPath = target;
-                wizard.Next();
-                wizard.Next();
-                var items = Wizard.Find<CheckedListBox>(wizard.Page, "chkListInstallItems");
-                items.SetItemChecked(0, true);
-                items.SetItemChecked(1, true);
-                wizard.Next();
-                var product = wizard.Model.InstallProducts.Single();
-                product.IsChecked = true;
-                product.InstallPath = "/opt/E10";
-                product.ServerRoles[3].IsChecked = true;
-                wizard.Next();
-                var settingCenter = wizard.Model.InstallSettingCenter;
-                settingCenter.ServiceCode = "SC-7";
-                settingCenter.RegisterCode = "RC-7";
-                settingCenter.CustomerID = "C-7";
-                settingCenter.EsAccount = "account7";
-                wizard.Model.IsConnectSuccess = true;
-                wizard.Next();
-                wizard.Next();
-                Assert.Equal("InstallProcessPanel", wizard.Page.Name);
+                var wizard = Install(target, model =>
+                {
+                    var product = model.InstallProducts.Single();
+                    product.IsChecked = true;
+                    product.InstallPath = "/opt/E10";
+                    product.ServerRoles[3].IsChecked = true;
+                    model.InstallSettingCenter.ServiceCode = "SC-7";
+                    model.InstallSettingCenter.RegisterCode = "RC-7";
+                    model.InstallSettingCenter.CustomerID = "C-7";
+                    model.InstallSettingCenter.EsAccount = "account7";
+                });
 
-                AnswerFinishedMessage();
+                Answer(Resources.Info, DialogResult.OK);
 
                 Assert.All(wizard.Model.InstallItems, i => Assert.True(i.Installed));
                 Assert.Equal(100, Wizard.Find<ProgressBar>(wizard.Page, "progressPercent").Value);
@@ -70,6 +83,24 @@ namespace Zentelix.EsCloud.Install.Tests
                 Assert.Equal(new[] { "DeployServer" }, current.ServerRoles);
                 var license = SerializationUtils.XmlDeserializeFromFile<EsLicense>(Path.Combine(target, "EsClient", "EsLicense.xml"));
                 Assert.Equal(new[] { "SC-7", "RC-7", "C-7", "account7" }, new[] { license.ServiceCode, license.RegisterCode, license.CustomerID, license.EsAccount });
+            });
+        }
+
+        [Fact]
+        public void A_failed_component_asks_whether_to_go_on_and_no_leaves_the_rest_cancelled()
+        {
+            UiThread.Run(() =>
+            {
+                // A file where the install folder should be makes the first component fail.
+                var wizard = Install(Path.Combine(Wizard.TempFolder("file"), "file"), model => { });
+
+                Answer(Resources.InstallError, DialogResult.No);
+                Answer(Resources.Info, DialogResult.OK);
+                wizard.Next();
+
+                Assert.Equal(string.Format(Resources.InstallFailed, Resources.EsClient) + Environment.NewLine + Environment.NewLine
+                             + string.Format(Resources.InstallCancle, Resources.EsCloudProxy) + Environment.NewLine + Environment.NewLine,
+                             Wizard.Find<Label>(wizard.Page, "labResult").Text);
             });
         }
 
