@@ -46,11 +46,12 @@ namespace Zentelix.EsCloud.Install
         {
             var source = Path.Combine(context.SourcePath, _packageFolder);
             var files = Directory.GetFiles(source, "*", SearchOption.AllDirectories);
-            FileLog.IssueDirectoryPathExist(GetTargetFolder(context));
+            var targetFolder = GetTargetFolder(context);
+            FileLog.IssueDirectoryPathExist(targetFolder);
             for (var i = 0; i < files.Length; i++)
             {
                 var relativePath = files[i].Substring(source.Length + 1);
-                var target = Path.Combine(GetTargetFolder(context), relativePath);
+                var target = Path.Combine(targetFolder, relativePath);
                 FileLog.IssueFilePathExist(target);
                 File.Copy(files[i], target, true);
                 OnReportProgress((i + 1) * 100 / files.Length, string.Format(Resources.CopyingFile, relativePath));
