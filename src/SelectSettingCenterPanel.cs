@@ -121,8 +121,7 @@ namespace Zentelix.EsCloud.Install
         {
             if (chkisettingcenter.Checked)
             {
-                // The port is parsed with int.Parse only after this blank check, so a non-numeric
-                // port still throws FormatException.
+                // A port that is not a number is refused like a port in use.
                 if (string.IsNullOrWhiteSpace(InstallController.InstallModel.InstallSettingCenter.SettingCenterIP) ||
                     string.IsNullOrWhiteSpace(InstallController.InstallModel.InstallSettingCenter.SettingCenterPort))
                 {
@@ -131,7 +130,9 @@ namespace Zentelix.EsCloud.Install
                 else
                 {
                     //判断端口是否正在使用
-                    bool checkresult = CheckIpPort(InstallController.InstallModel.InstallSettingCenter.SettingCenterIP, int.Parse(InstallController.InstallModel.InstallSettingCenter.SettingCenterPort));
+                    int port;
+                    bool checkresult = int.TryParse(InstallController.InstallModel.InstallSettingCenter.SettingCenterPort, out port) &&
+                                       CheckIpPort(InstallController.InstallModel.InstallSettingCenter.SettingCenterIP, port);
                     // checkresult is true only when the chosen port is free, so "success" here
                     // means this computer can take that port.
                     if (checkresult)
@@ -175,14 +176,11 @@ namespace Zentelix.EsCloud.Install
         private bool CheckIpPort(string ipAddress, int portNum)
         {
             // Returns true when the connect attempt fails, meaning nothing is listening on that
-            // address and port, and false when something accepts the connection. IPAddress.Parse
-            // runs outside the try, so a malformed address throws FormatException to the caller
-            // rather than reporting the port as free.
-            IPAddress ip = IPAddress.Parse(ipAddress);//本机
+            // address and port, and false when something accepts the connection, or when the
+            // address is no IP address or the port lies outside 0–65535.
             try
             {
-                // A port outside 0–65535 makes IPEndPoint throw ArgumentOutOfRangeException, which
-                // the SocketException handler does not catch.
+                IPAddress ip = IPAddress.Parse(ipAddress);//本机
                 IPEndPoint endpoint = new IPEndPoint(ip, portNum);
                 using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
                 {
@@ -194,6 +192,14 @@ namespace Zentelix.EsCloud.Install
             catch (SocketException)
             {
                 return true;
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return false;
             }
         }
 

@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
+using Zentelix.EsCloud.Install.Properties;
 using Zentelix.EsClient.Appilication;
 
 namespace Zentelix.EsCloud.Install.Tests
@@ -78,6 +79,15 @@ namespace Zentelix.EsCloud.Install.Tests
                 used.Stop();
                 Wizard.Raise(page, "linklblsettingCenter_LinkClicked", null);
                 Assert.True(model.IsConnectSuccess);
+
+                // A port that is no number, or an address that is no IP address, is refused.
+                model.InstallSettingCenter.SettingCenterPort = "80a";
+                Wizard.Raise(page, "linklblsettingCenter_LinkClicked", null);
+                Assert.False(model.IsConnectSuccess);
+                model.InstallSettingCenter.SettingCenterPort = ((IPEndPoint)used.LocalEndpoint).Port.ToString();
+                model.InstallSettingCenter.SettingCenterIP = "localhost";
+                Wizard.Raise(page, "linklblsettingCenter_LinkClicked", null);
+                Assert.Equal(Resources.ConectFailed, Wizard.Find<Label>(page, "lblsettingCenterMsg").Text);
             });
         }
     }
