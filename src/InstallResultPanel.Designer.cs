@@ -12,6 +12,13 @@ namespace Zentelix.EsCloud.Install
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			// The form disposes its pages here, so each lets go of the model here too.
+			if (disposing && !_disposed)
+			{
+				InstallController.InstallModel.PropertyChanged -= InstallModel_PropertyChanged;
+				InstallController.InstallModel.ReportInstallProgress -= InstallModel_ReportInstallProgress;
+				_disposed = true;
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();

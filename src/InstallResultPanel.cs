@@ -67,14 +67,8 @@ namespace Zentelix.EsCloud.Install
 		/// </summary>
 		void IDisposable.Dispose()
 		{
-			// Detach from the model so it stops calling into this panel. The flag keeps this from
-			// running twice.
-			if (!_disposed)
-			{
-				InstallController.InstallModel.PropertyChanged -= InstallModel_PropertyChanged;
-				InstallController.InstallModel.ReportInstallProgress -= InstallModel_ReportInstallProgress;
-				_disposed = true;
-			}
+			// Component.Dispose runs the base disposal, and Dispose(bool) lets go of the model.
+			Dispose();
 		}
 
 		#endregion

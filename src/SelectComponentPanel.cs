@@ -7,8 +7,7 @@ namespace Zentelix.EsCloud.Install
     public partial class SelectComponentPanel : UserControl, IInstallPanel, IDisposable
     {
         /// <summary>
-        /// Subscribes to model events. They are removed only in the explicit IDisposable.Dispose
-        /// below.
+        /// Subscribes to model events. They are removed when the panel is disposed.
         /// </summary>
         public SelectComponentPanel(InstallController installController)
         {
@@ -79,17 +78,12 @@ namespace Zentelix.EsCloud.Install
         #region IDisposable 成员
         bool _disposed;
         /// <summary>
-        /// Reached only through an IDisposable reference. Calling Component.Dispose directly does
-        /// not run it. The flag makes repeat calls do nothing.
+        /// Goes through Component.Dispose, so the base disposal runs and Dispose(bool) lets go of
+        /// the model, as when the form disposes the panel.
         /// </summary>
         void IDisposable.Dispose()
         {
-            if (!_disposed)
-            {
-                InstallController.InstallModel.PropertyChanged -= InstallModel_PropertyChanged;
-                InstallController.InstallModel.ReportInstallProgress -= InstallModel_ReportInstallProgress;
-                _disposed = true;
-            }
+            Dispose();
         }
 
         #endregion

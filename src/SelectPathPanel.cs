@@ -75,12 +75,8 @@ namespace Zentelix.EsCloud.Install
 		/// </summary>
 		void IDisposable.Dispose()
 		{
-			if (!_disposed)
-			{
-				InstallController.InstallModel.PropertyChanged -= InstallModel_PropertyChanged;
-				InstallController.InstallModel.ReportInstallProgress -= InstallModel_ReportInstallProgress;
-				_disposed = true;
-			}
+			// Component.Dispose runs the base disposal, and Dispose(bool) lets go of the model.
+			Dispose();
 		}
 
 		#endregion

@@ -299,14 +299,8 @@ namespace Zentelix.EsCloud.Install
         }
         void IDisposable.Dispose()
         {
-            // The flag makes the unsubscribe run once, so the model no longer holds references to
-            // this panel's handlers.
-            if (!_disposed)
-            {
-                InstallController.InstallModel.PropertyChanged -= InstallModel_PropertyChanged;
-                InstallController.InstallModel.ReportInstallProgress -= InstallModel_ReportInstallProgress;
-                _disposed = true;
-            }
+            // Component.Dispose runs the base disposal, and Dispose(bool) lets go of the model.
+            Dispose();
         }
         #endregion
 

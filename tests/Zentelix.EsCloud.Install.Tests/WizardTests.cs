@@ -82,6 +82,15 @@ namespace Zentelix.EsCloud.Install.Tests
                     // The status is compared case-sensitively, so the LicenseCenter key is passed over.
                     Assert.Equal(erpFolder, targetPath.Text);
                     Assert.Equal(erpFolder, wizard.Model.TargetPath);
+
+                    // A page disposed through IDisposable is disposed, and closing the wizard's form
+                    // disposes its pages, which then no longer follow the model.
+                    var page = new SelectPathPanel(((IInstallPanel)wizard.Page).InstallController);
+                    ((IDisposable)page).Dispose();
+                    Assert.True(page.IsDisposed);
+                    wizard.Form.Dispose();
+                    wizard.Model.TargetPath = scpPath;
+                    Assert.Equal(erpFolder, targetPath.Text);
                 }
             });
         }
