@@ -125,11 +125,12 @@ namespace Zentelix.EsCloud.Install
         /// </summary>
         public void Install()
         {
-            // Processing is only set once DoWork runs on the worker thread, not in this method.
+            // Processing is set here, before the worker starts, so a second call is refused.
             if (InstallModel.Processing)
             {
                 throw new InvalidOperationException(Properties.Resources.Installing);
             }
+            InstallModel.Processing = true;
 
             // No completion handler is attached. The worker reports the end itself with a message
             // box.
@@ -142,7 +143,6 @@ namespace Zentelix.EsCloud.Install
         {
             // Runs on a thread-pool thread. The model setters and both message boxes run on that
             // thread; the model raises its events on the UI thread.
-            InstallModel.Processing = true;
             foreach (var item in InstallModel.InstallItems)
             {
                 if (!item.Installing)
