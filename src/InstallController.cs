@@ -327,9 +327,6 @@ namespace Zentelix.EsCloud.Install
         private void InitInstallParoducts()
         {
             var paramsSection = ReadProductParamsSection();
-            // One role list instance is built and given to every product, so checking a role for
-            // one product checks it for all.
-            var serverRoles = InitInstallServerRoles(paramsSection == null ? null : paramsSection.ServerRoleList);
             if (InstallModel.InstallProducts == null)
                 InstallModel.InstallProducts = new List<InstallProduct>();
             if (InstallModel.InstallProducts.Count > 0)
@@ -345,7 +342,8 @@ namespace Zentelix.EsCloud.Install
                                             InstallPath = "",
                                             IsChecked = false,
                                             ServiceCode = "",
-                                            ServerRoles = serverRoles
+                                            // Each product gets a role list of its own.
+                                            ServerRoles = InitInstallServerRoles(paramsSection.ServerRoleList)
                                         });
                 }
             }

@@ -23,11 +23,11 @@ namespace Zentelix.EsCloud.Install
 		}
 
 		/// <summary>
-		/// Every product carries the same role list, so the first product's list is the one shown.
+		/// Each product has roles of its own: the selected product's are the ones shown.
 		/// </summary>
 		private List<InstallServerRole> ServerRoles
 		{
-			get { return Products.Count > 0 ? Products[0].ServerRoles : new List<InstallServerRole>(); }
+			get { return Products[chkListProducts.SelectedIndex].ServerRoles; }
 		}
 
 		protected override void OnLoad(EventArgs e)
@@ -36,10 +36,6 @@ namespace Zentelix.EsCloud.Install
 			foreach (var product in Products)
 			{
 				chkListProducts.Items.Add(product.ProductCatogrey, product.IsChecked);
-			}
-			foreach (var serverRole in ServerRoles)
-			{
-				chkListServerRoles.Items.Add(serverRole.ServerRoleName, serverRole.IsChecked);
 			}
 			if (chkListProducts.Items.Count > 0)
 			{
@@ -57,6 +53,11 @@ namespace Zentelix.EsCloud.Install
 			if (chkListProducts.SelectedIndex >= 0)
 			{
 				txtInstallPath.Text = Products[chkListProducts.SelectedIndex].InstallPath;
+				chkListServerRoles.Items.Clear();
+				foreach (var serverRole in ServerRoles)
+				{
+					chkListServerRoles.Items.Add(serverRole.ServerRoleName, serverRole.IsChecked);
+				}
 			}
 		}
 
