@@ -466,11 +466,12 @@ namespace Zentelix.EsCloud.Install
 
 		public void AddInstallItem(InstallItem installItem, EsCloudInstallerBase installer)
 		{
-			// Replacing the installer for an existing item unhooks the old one first, so it stops
-			// forwarding progress.
+			// Replacing the installer for an existing item unhooks the old one and the item first,
+			// so neither forwards its changes twice.
 			if (_installer.ContainsKey(installItem))
 			{
 				_installer[installItem].ReportProgress -= InstallModel_ReportProgress;
+				installItem.PropertyChanged -= installItem_PropertyChanged;
 			}
 			_installer[installItem] = installer;
 			_installer[installItem].ReportProgress += InstallModel_ReportProgress;
