@@ -92,8 +92,9 @@ namespace Zentelix.EsCloud.Install
 					btnNextStep.Enabled = !(_installController.InstallModel.HasError && _installController.InstallModel.CurrentStep == InstallStep.Warning);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				FileLog.Log(ex.Message, ex);
 			}
 		}
 
