@@ -121,7 +121,6 @@ namespace Zentelix.EsCloud.Install
         {
             if (chkisettingcenter.Checked)
             {
-                // A port that is not a number is refused like a port in use.
                 if (string.IsNullOrWhiteSpace(InstallController.InstallModel.InstallSettingCenter.SettingCenterIP) ||
                     string.IsNullOrWhiteSpace(InstallController.InstallModel.InstallSettingCenter.SettingCenterPort))
                 {
@@ -130,6 +129,7 @@ namespace Zentelix.EsCloud.Install
                 else
                 {
                     //判断端口是否正在使用
+                    // A port that is not a number is refused like a port in use.
                     int port;
                     bool checkresult = int.TryParse(InstallController.InstallModel.InstallSettingCenter.SettingCenterPort, out port) &&
                                        CheckIpPort(InstallController.InstallModel.InstallSettingCenter.SettingCenterIP, port);
