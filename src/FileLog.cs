@@ -21,13 +21,13 @@ namespace Zentelix.EsCloud.Install
         {
             get
             {
-                if (!File.Exists(FileLog._logFile))
+                if (!File.Exists(_logFile))
                 {
                     // Close is needed because File.Create returns an open stream that would
                     // otherwise keep the file locked against the append below.
-                    File.Create(FileLog._logFile).Close();
+                    File.Create(_logFile).Close();
                 }
-                return FileLog._logFile;
+                return _logFile;
             }
         }
         private readonly static object _writeLock = new object();
@@ -92,11 +92,11 @@ namespace Zentelix.EsCloud.Install
         internal static void IssueFilePathExist(string filePath)
         {
             var fileInfo = new FileInfo(filePath);
-            if (!System.IO.Directory.Exists(fileInfo.DirectoryName))
+            if (!Directory.Exists(fileInfo.DirectoryName))
             {
                 lock (_operateLock)
                 {
-                    if (!System.IO.Directory.Exists(fileInfo.DirectoryName))
+                    if (!Directory.Exists(fileInfo.DirectoryName))
                     {
 
                         Directory.CreateDirectory(fileInfo.DirectoryName);
@@ -108,13 +108,13 @@ namespace Zentelix.EsCloud.Install
         internal static void IssueDirectoryPathExist(string dirPath)
         {
 
-            if (!System.IO.Directory.Exists(dirPath))
+            if (!Directory.Exists(dirPath))
             {
                 lock (_operateLock)
                 {
-                    if (!System.IO.Directory.Exists(dirPath))
+                    if (!Directory.Exists(dirPath))
                     {
-                        System.IO.Directory.CreateDirectory(dirPath);
+                        Directory.CreateDirectory(dirPath);
                     }
                 }
             }
