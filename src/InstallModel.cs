@@ -481,7 +481,7 @@ namespace Zentelix.EsCloud.Install
 			OnPropertyChanged("InstallItems");
 		}
 
-		private void installItem_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+		private void installItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			OnPropertyChanged("InstallItems");
 		}
